@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TestModernUIChart
+{
+    public partial class App : Application
+    {
+    }
+}
